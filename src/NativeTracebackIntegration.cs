@@ -1,0 +1,12 @@
+namespace Soomla.Traceback.Integrations
+{
+	/** Base of an integration that the traceback framework loads */
+	public abstract class NativeTracebackIntegration {
+		public abstract string GetIntegrationName();
+		public abstract string GetIntegrationDisplayName();
+		public abstract string GetIntegrationVersion();
+		public abstract string[] GetDependencies();
+		public abstract string GetiOSClassName();
+		public abstract string GetAndroidClassName();
+	}
+}
